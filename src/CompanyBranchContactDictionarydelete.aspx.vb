@@ -43,7 +43,7 @@ Public Class cCompanyBranchContactDictionary_delete
 		ElseIf Request.QueryString("ID") IsNot Nothing Then
 			RecKeys.Add(Request.QueryString("ID"))
 		End If
-		If RecKeys.Count = 0 Then Page_Terminate("CompanyBranchContactDictionarylist.aspx")
+		If RecKeys.Count = 0 Then Page_Terminate(Table.ReturnUrl)
 		If Request.Form("a_delete") <> "D" Then Return
 		Using Conn As DbConnection = OpenConnection()
 			Dim Trans As DbTransaction = Conn.BeginTransaction()

@@ -17,11 +17,7 @@ Public Class cCompanyBranchContactDictionary
 	Public UserID_Edit As New cField("UserID_Edit")
 	Public Date_Edit As New cField("Date_Edit")
 
-	Public ReadOnly Property Fields() As cField()
-		Get
-			Return New cField() {LanguageID, Title, Details, Sort, Show, UserID_Add, Date_Add, UserID_Edit, Date_Edit}
-		End Get
-	End Property
+	Public ReadOnly Fields As cField() = {LanguageID, Title, Details, Sort, Show, UserID_Add, Date_Add, UserID_Edit, Date_Edit}
 
 	' Reset row, cell and view attributes
 	Public Sub ResetAttrs()
